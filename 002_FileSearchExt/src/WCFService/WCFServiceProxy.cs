@@ -93,4 +93,23 @@ namespace FileSearchExt.WCFService {
     
     
     public delegate void GetResultByExtensionCompletedEventHandler(object sender, GetResultByExtensionCompletedEventArgs args);
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetResultByExtensionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetResultByExtensionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ResultData[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResultData[])(this.results[0]));
+            }
+        }
+    }
 }
