@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
@@ -28,7 +27,10 @@ namespace FileSearchExt.Tests
         /// </summary>
         public static string Run(params string[] commands)
         {
-            return commands.Select(Program.Execute).Last();
+            string output = null;
+            foreach (string command in commands)
+                output = Program.Execute(command);
+            return output;
         }
 
         /// <summary>
