@@ -87,16 +87,6 @@ namespace com.evnera.adbuddiz.sdk
             : base(name)
         {
         }
-
-        public static AdBuddizError[] values()
-        {
-            return Constants();
-        }
-
-        public static AdBuddizError valueOf(string name)
-        {
-            return ConstantNamed(name);
-        }
     }
 
     public sealed class AdBuddizLogLevel : java.lang.Enum<AdBuddizLogLevel>
@@ -108,16 +98,6 @@ namespace com.evnera.adbuddiz.sdk
         AdBuddizLogLevel(string name)
             : base(name)
         {
-        }
-
-        public static AdBuddizLogLevel[] values()
-        {
-            return Constants();
-        }
-
-        public static AdBuddizLogLevel valueOf(string name)
-        {
-            return ConstantNamed(name);
         }
     }
 }

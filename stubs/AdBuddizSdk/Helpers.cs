@@ -26,16 +26,6 @@ namespace com.evnera.adbuddiz.sdk.model
         {
             return orientation == PORT ? LAND : orientation == LAND ? PORT : BOTH;
         }
-
-        public static ABOrientation[] values()
-        {
-            return Constants();
-        }
-
-        public static ABOrientation valueOf(string name)
-        {
-            return ConstantNamed(name);
-        }
     }
 }
 
@@ -59,16 +49,6 @@ namespace com.evnera.adbuddiz.sdk.util.device
             public string getCode()
             {
                 return code;
-            }
-
-            public static AssetType[] values()
-            {
-                return Constants();
-            }
-
-            public static AssetType valueOf(string name)
-            {
-                return ConstantNamed(name);
             }
         }
 

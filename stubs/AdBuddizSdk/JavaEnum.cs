@@ -1,5 +1,6 @@
 // Part of the stand-in for the ad SDK's Java side: Java's enum base for its enums. Each constant is
-// a public static field of its class; valueOf with an unknown name throws, as in Java.
+// a public static field of its class; values() and valueOf(name), which Java gives every enum, are
+// here, and valueOf with an unknown name throws, as in Java.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -25,7 +26,7 @@ namespace java.lang
             return constantName;
         }
 
-        protected static E[] Constants()
+        public static E[] values()
         {
             return typeof(E).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Where(field => field.FieldType == typeof(E))
@@ -33,9 +34,9 @@ namespace java.lang
                 .ToArray();
         }
 
-        protected static E ConstantNamed(string name)
+        public static E valueOf(string name)
         {
-            var constant = Constants().FirstOrDefault(c => c.constantName == name);
+            var constant = values().FirstOrDefault(c => c.constantName == name);
             if (constant == null)
                 throw new ArgumentException("No enum constant " + typeof(E).FullName + "." + name);
             return constant;

@@ -245,7 +245,7 @@ namespace Android.Runtime
         {
             var type = (Type)Target(classHandle);
             int count = ArgumentCount(signature);
-            var method = type.GetMethods(BindingFlags.Public | kind)
+            var method = type.GetMethods(BindingFlags.Public | BindingFlags.FlattenHierarchy | kind)
                 .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == count);
             if (method == null)
                 throw new MissingMethodException(JavaName(type), name);
