@@ -39,7 +39,7 @@ namespace FileSearchExt.Tests
             string screen = Phone.Run("type editTextSearchExt  a ", "tap showSecond");
             Assert.Contains("dialog \"Error in search text\": Please enter a least two characters! [OK]", screen);
             Assert.Contains("(FileSearchExt.SearchMaskActivity)", screen);
-            Assert.DoesNotContain("dialog", Phone.Run("dialog OK").Replace("> dialog OK", ""));
+            Assert.DoesNotContain("Error in search text", Phone.Run("dialog OK"));
         }
 
         [Fact]
