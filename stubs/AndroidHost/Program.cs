@@ -148,7 +148,7 @@ namespace AndroidHost
                 return;
             var line = new StringBuilder(indent + Device.ResourceName("Id", view.Id) + " " + view.GetType().Name);
             var text = view as TextView;
-            if (text != null && text.Text != null)
+            if (text != null)
                 line.Append(" \"" + text.Text + "\"");
             if (text != null && text.TextSize != 0)
                 line.Append(" " + text.TextSize + "px");

@@ -199,7 +199,12 @@ namespace Android.Widget
         {
         }
 
-        public string Text { get; set; }
+        string text = "";
+
+        /// <summary>
+        /// Never null, as on Android: "" until something is written.
+        /// </summary>
+        public string Text { get { return text; } set { text = value ?? ""; } }
 
         /// <summary>
         /// The text size in pixels, 0 until it is set.

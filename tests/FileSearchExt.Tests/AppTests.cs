@@ -19,7 +19,8 @@ namespace FileSearchExt.Tests
         public void SearchTrimsTheTextAndOpensTheResultsForTheExtension()
         {
             Phone.Start();
-            Phone.Run("type editTextSearchExt   *.pdf ");
+            Assert.Contains("dialog \"Error in search text\": Please enter a least two characters! [OK]", Phone.Run("tap showSecond"));
+            Phone.Run("dialog OK", "type editTextSearchExt   *.pdf ");
             Assert.Contains("--- Getting data for pdf (FileSearchExt.ResultListActivity)", Phone.Run("tap showSecond"));
             Phone.Run("wait", "back");
             Assert.Equal("*.pdf", Phone.Text(Resource.Id.editTextSearchExt));
