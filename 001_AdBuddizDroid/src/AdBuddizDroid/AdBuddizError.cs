@@ -382,16 +382,17 @@ IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/evnera/adbuddiz/sdk/AdBuddizError;");
 			// NewString makes a Java string local reference that this method owns and must
-			// release; it is deleted after the call, once the result has already been wrapped.
+			// release; the finally deletes it after the call, also when the call throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			// valueOf takes the Java constant name, for example "CONFIG_EXPIRED", not the C#
-			// property name ConfigExpired; a name with no matching constant makes the Java side
-			// throw.
-			global::AdBuddizDroid.AdBuddizError __ret = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.AdBuddizError> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			// Deleting the string here rather than in a finally means it is not released if the
-			// call above throws.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				// valueOf takes the Java constant name, for example "CONFIG_EXPIRED", not the C#
+				// property name ConfigExpired; a name with no matching constant makes the Java side
+				// throw.
+				global::AdBuddizDroid.AdBuddizError __ret = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.AdBuddizError> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;

@@ -112,14 +112,17 @@ IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/evnera/adbuddiz/sdk/AdBuddizLogLevel;");
-			// The Java string made here must be released by this method, which it does after the
-			// call has returned.
+			// The Java string made here must be released by this method, which its finally does
+			// after the call, whether or not the call throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			// The argument must be the Java constant name, such as "Silent"; a name with no
-			// matching constant makes the Java side throw.
-			global::AdBuddizDroid.AdBuddizLogLevel __ret = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.AdBuddizLogLevel> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				// The argument must be the Java constant name, such as "Silent"; a name with no
+				// matching constant makes the Java side throw.
+				global::AdBuddizDroid.AdBuddizLogLevel __ret = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.AdBuddizLogLevel> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;

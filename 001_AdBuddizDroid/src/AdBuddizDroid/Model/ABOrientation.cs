@@ -131,9 +131,12 @@ namespace AdBuddizDroid.Model
 			// does not take ownership. Under Java enum rules, a name that matches no constant
 			// throws IllegalArgumentException.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::AdBuddizDroid.Model.ABOrientation __retval = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.Model.ABOrientation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __retval;
+			try {
+				global::AdBuddizDroid.Model.ABOrientation __retval = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.Model.ABOrientation> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __retval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;

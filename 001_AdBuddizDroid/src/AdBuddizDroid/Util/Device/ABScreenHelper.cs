@@ -139,9 +139,12 @@ namespace AdBuddizDroid.Util.Device
 				// The Java string lives only for the duration of the call. Under Java enum rules,
 				// an unknown name throws IllegalArgumentException.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
-				global::AdBuddizDroid.Util.Device.ABScreenHelper.AssetType __retval = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.Util.Device.ABScreenHelper.AssetType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					global::AdBuddizDroid.Util.Device.ABScreenHelper.AssetType __retval = global::Java.Lang.Object.GetObject<global::AdBuddizDroid.Util.Device.ABScreenHelper.AssetType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static IntPtr id_values;
