@@ -67,9 +67,9 @@ namespace FileSearchExt
 
                 btnProgramURL.Click += delegate
                     {
-                        // Spaces become '+' for the query string, so "Adobe Reader" searches as
-                        // "Adobe+Reader".
-                        var search_keyword = "http://www.google.com/m?q=" + resultItem[2].Replace(' ', '+');
+                        // The program is URL-encoded for the query string, spaces as '+', so
+                        // "Adobe Reader" searches as "Adobe+Reader".
+                        var search_keyword = "http://www.google.com/m?q=" + System.Net.WebUtility.UrlEncode(resultItem[2]);
                         var uri = Android.Net.Uri.Parse(search_keyword);
                         var intent = new Intent(Intent.ActionView, uri);
                         this.StartActivity(intent);

@@ -81,6 +81,16 @@ namespace FileSearchExt
         }
 
 
+        protected override void OnPause()
+        {
+            base.OnPause();
+
+            // A paused or finished list no longer waits for the lookup; OnResume subscribes and
+            // runs it again.
+            WCFServiceClient.WCFResult -= HandleWCFResult;
+        }
+
+
         void HandleWCFResult(object sender, EventArgs e)
         {
             // Unsubscribe first; the event is static and would otherwise keep this activity alive

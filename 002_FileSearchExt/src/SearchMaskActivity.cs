@@ -77,7 +77,7 @@ namespace FileSearchExt
                 Intent nextScreen = new Intent(this, typeof(ResultListActivity));
                 string searchExt = textBoxSearchExt.Text;
                 // Strips "*.", "*" or "." prefixes, so "*.pdf", "*pdf" and ".pdf" all become
-                // "pdf". Replace removes every match, not only the leading one.
+                // "pdf". Only the leading dot goes, so ".tar.gz" searches "tar.gz".
                 if (searchExt.StartsWith("*."))
                 {
                     searchExt = searchExt.Replace("*.", "");
@@ -88,7 +88,7 @@ namespace FileSearchExt
                 }
                 if (searchExt.StartsWith("."))
                 {
-                    searchExt = searchExt.Replace(".", "");
+                    searchExt = searchExt.Substring(1);
                 }
                 nextScreen.PutExtra("SearchExt", searchExt);
                 this.StartActivity(nextScreen);

@@ -13,33 +13,40 @@ namespace FileSearchExt
     {
         static readonly ServiceEndungen client = new ServiceEndungen();
         static readonly List<ResultData> WCFResultList = new List<ResultData>();
+        static object lastRequest;
 
         public static event EventHandler WCFResult;
 
 
         public static void GetResultListForExtensionAsync(string extension)
         {
-            // The handler is attached per call and detached once it has run, so each request
-            // raises WCFResult once.
+            // The handler stays attached once for all calls; each call has its own state, and only
+            // the latest one raises WCFResult, so a newer search supersedes a pending one.
+            client.GetResultByExtensionCompleted -= HandleGetResultByExtensionCompleted;
             client.GetResultByExtensionCompleted += HandleGetResultByExtensionCompleted;
-            client.GetResultByExtensionAsync(extension);
+            lastRequest = new object();
+            client.GetResultByExtensionAsync(extension, lastRequest);
 
 
         }
 
         static void HandleGetResultByExtensionCompleted(object sender, GetResultByExtensionCompletedEventArgs args)
         {
+            if (args.UserState != lastRequest)
+                return;
             // The same list instance is cleared and refilled, so an adapter holding it sees the
             // new results.
             WCFResultList.Clear();
 
-            // A failed call leaves Result unreadable, so the handler stays attached and WCFResult
-            // is never raised.
-            foreach (ResultData rd in args.Result)
+            // A failed call leaves Result unreadable: the list stays empty and WCFResult is still
+            // raised.
+            if (args.Error == null)
             {
-                WCFResultList.Add(rd);
+                foreach (ResultData rd in args.Result)
+                {
+                    WCFResultList.Add(rd);
+                }
             }
-            client.GetResultByExtensionCompleted -= HandleGetResultByExtensionCompleted;
 
             if (WCFResult != null)
                 WCFResult(typeof(WCFServiceClient), new EventArgs());

@@ -60,6 +60,10 @@ namespace Android.App
         {
         }
 
+        protected internal virtual void OnPause()
+        {
+        }
+
         public void SetContentView(int layoutResID)
         {
             Content = LayoutInflater.Inflate(layoutResID, null, false);

@@ -120,8 +120,8 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// An ActionView intent with a URI leaves the app; another creates its activity and shows it
-        /// on top, dropping the one below when that has NoHistory.
+        /// An ActionView intent with a URI leaves the app; another pauses the top one, creates its
+        /// activity and shows it on top, dropping the one below when that has NoHistory.
         /// </summary>
         internal static void StartActivity(Intent intent)
         {
@@ -134,6 +134,8 @@ namespace AndroidHost
             activity.Intent = intent;
             var attribute = Attribute(intent.Component);
             activity.Title = attribute == null ? null : attribute.Label;
+            if (Top != null)
+                Top.OnPause();
             if (Top != null && Attribute(Top.GetType()) != null && Attribute(Top.GetType()).NoHistory)
                 stack.Remove(Top);
             stack.Add(activity);
@@ -143,7 +145,8 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Back closes the open dialog, else the top screen, and resumes the one below.
+        /// Back closes the open dialog, else pauses and closes the top screen, and resumes the one
+        /// below.
         /// </summary>
         public static void Back()
         {
@@ -154,6 +157,7 @@ namespace AndroidHost
             }
             if (Top == null)
                 return;
+            Top.OnPause();
             stack.Remove(Top);
             if (Top != null)
                 Top.OnResume();

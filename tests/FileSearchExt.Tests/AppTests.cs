@@ -61,6 +61,8 @@ namespace FileSearchExt.Tests
             Assert.Contains("[MacLogo]", firstRow);
             Assert.Contains("[LinuxLogo]", firstRow);
             Assert.Contains("[OS2Logo_gray]", firstRow);
+            Phone.Run("back", "tap showSecond", "back", "type editTextSearchExt xls", "tap showSecond");
+            Assert.Contains("--- Result View for xls (1 hit)", Phone.Run("wait"));
         }
 
         [Fact]

@@ -59,13 +59,15 @@ namespace FileSearchExt.Tests
         }
 
         [Fact]
-        public void FailedLookupCrashesTheApp()
+        public void FailedLookupEndsTheProgressAndFindsNothing()
         {
             Phone.Start();
             service.Dispose();
             try
             {
-                Assert.Contains("the app crashed: System.Net.WebException", Phone.Run("type editTextSearchExt pdf", "tap showSecond", "wait"));
+                string screen = Phone.Run("type editTextSearchExt pdf", "tap showSecond", "wait");
+                Assert.Contains("loadingBar ProgressBar Gone", screen);
+                Assert.Contains("toast: No records found for extension pdf !", screen);
             }
             finally
             {
