@@ -147,8 +147,7 @@ namespace FileSearchExt
                 {
                     LinearLayout mainLayout = FindViewById<LinearLayout>(Resource.Id.mainLayout);
                     Random rnd = new Random();
-                    int b = rnd.Next(0, 3);
-                    if (b == 1)
+                    if (rnd.Next(0, 3) == 1)
                     {
                         AdBuddiz.ShowAd(this);
                     }
@@ -163,8 +162,7 @@ namespace FileSearchExt
                         linearLayoutOS = FindViewById<LinearLayout>(Resource.Id.mainLayout);
                     }
                     Random rnd = new Random();
-                    int b = rnd.Next(0, 3);
-                    if (b == 1)
+                    if (rnd.Next(0, 3) == 1)
                     {
                         AdBuddiz.ShowAd(this);
                     }
@@ -188,8 +186,7 @@ namespace FileSearchExt
                     txtViewProgramLabel.SetTextSize(Android.Util.ComplexUnitType.Px, 24);
                     programText.SetTextSize(Android.Util.ComplexUnitType.Px, 24);
 
-                    TextView txtViewOSLabel = FindViewById<TextView>(Resource.Id.textViewOS);
-                    txtViewOSLabel.SetTextSize(Android.Util.ComplexUnitType.Px, 20);
+                    txtViewOS.SetTextSize(Android.Util.ComplexUnitType.Px, 20);
                 }
             }
         }
